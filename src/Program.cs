@@ -13,7 +13,6 @@ namespace NochEinApp
             String orgText = SchreibenLesen.Lesen.LeseDatei("lesbar.txt");
             byte[] key = myRijndael.Key;
             byte[] iv = myRijndael.IV;
-            ICryptoTransform verschluessler = myRijndael.CreateEncryptor();
             String codiertText = Cryptolib.Crypto.EnCrypt(orgText, "codiert.txt", myRijndael.CreateEncryptor());
             Console.WriteLine(codiertText);
             Console.WriteLine();
